@@ -5,6 +5,7 @@ using System.Windows.Ink;
 using System.Windows.Media.Animation;
 using System.Net;
 
+using LiquidTechnologies.Runtime.Silverlight50;
 using Zalrevel.ScoreFileLib;
 namespace ScoreFileLib
 {

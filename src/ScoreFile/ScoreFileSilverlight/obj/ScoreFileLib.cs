@@ -478,4 +478,20 @@ internal class Registration
      public static int iRegistrationIndicator = RegisterLicense();
      public Registration() {}
 
+}
+
+/// <summary>
+/// Class factory to read score files
+/// </summary>
+public class ClassFactory
+{
+     /// <summary>
+     /// Read a score file, whose document element is AssessmentFile, from a stream
+     /// </summary>
+     public static XmlObjectBase FromXmlStream(System.IO.Stream xmlStream)
+     {
+         AssessmentFile assessmentFile = new AssessmentFile();
+         assessmentFile.FromXmlStream(xmlStream);
+         return assessmentFile;
+     }
 }}
