@@ -68,7 +68,7 @@ namespace LiquidTechnologies.Runtime.Silverlight50
         public void FromXmlStream(Stream stream)
         {
             CheckLicence();
-            FromXElement(XElement.Load(stream));
+            FromXElement(XElement.Load(stream, LoadOptions.PreserveWhitespace));
         }
 
         protected void SetElementName(XmlObjectBase child, string elementName)
@@ -121,6 +121,7 @@ namespace LiquidTechnologies.Runtime.Silverlight50
         {
             if (element.Name.LocalName != _elementName)
                 throw new LtInvalidValueException("Expected the element " + _elementName + ", found " + element.Name);
+            Init();
             ReadContent(element);
         }
 

@@ -51,6 +51,12 @@ namespace ScoreFileLib.Tests
             Assert.Single(file.ScoringRulesCol);
             Assert.NotNull(file.ScoreReportsSettings);
             Assert.NotNull(file.OverrideMaxPoints);
+
+            Read(file, "<AssessmentFile><ScoreCategories><ScoreCategory/></ScoreCategories><ScoreReportsSettings/></AssessmentFile>");
+            Assert.Equal(1u, file.Version);
+            Assert.False(file.IsValidSkillsToAssess);
+            Assert.Empty(file.RoleEventMapCol);
+            Assert.Null(file.OverrideMaxPoints);
         }
 
         [Fact]

@@ -18,10 +18,17 @@ namespace ScoreFileLib
 
         private void LoadXML_Click(object sender, RoutedEventArgs e)
         {
+            try
+            {
             /*Open a stream to download the file*/
             WebClient wc = new WebClient();
             wc.OpenReadCompleted += new OpenReadCompletedEventHandler(wc_OpenReadCompleted);
             wc.OpenReadAsync(new Uri(URITextBox.Text));
+            }
+            catch (Exception ex)
+            {
+                DisplayError(ex);
+            }
         }
         private void wc_OpenReadCompleted(object sender, OpenReadCompletedEventArgs e)
         {
