@@ -143,7 +143,7 @@ namespace Zalrevel.ScoreFileLib
 
     public override XmlObjectBase GetBase()
     {
-      return (XmlObjectBase)this;
+      return this;
     }
 
 

@@ -67,7 +67,7 @@ namespace Zalrevel.ScoreFileLib
 
     public override XmlObjectBase GetBase()
     {
-      return (XmlObjectBase)this;
+      return this;
     }
 
 

@@ -200,7 +200,7 @@ namespace Zalrevel.ScoreFileLib
 
     public override XmlObjectBase GetBase()
     {
-      return (XmlObjectBase)this;
+      return this;
     }
 
 

@@ -160,7 +160,7 @@ namespace Zalrevel.ScoreFileLib
 
 		public override XmlObjectBase GetBase()
 		{
-			return (XmlObjectBase)this;
+			return this;
 		}
 	}
 
@@ -244,7 +244,7 @@ namespace Zalrevel.ScoreFileLib
 
 		public override XmlObjectBase GetBase()
 		{
-			return (XmlObjectBase)this;
+			return this;
 		}
 	}
 
@@ -437,7 +437,7 @@ namespace Zalrevel.ScoreFileLib
 
 		public override XmlObjectBase GetBase()
 		{
-			return (XmlObjectBase)this;
+			return this;
 		}
 	}
 }

@@ -43,7 +43,7 @@ namespace Zalrevel.ScoreFileLib
 
 		public override XmlObjectBase GetBase()
 		{
-			return (XmlObjectBase)this;
+			return this;
 		}
 	}
 
@@ -83,7 +83,7 @@ namespace Zalrevel.ScoreFileLib
 
 		public override XmlObjectBase GetBase()
 		{
-			return (XmlObjectBase)this;
+			return this;
 		}
 	}
 
@@ -123,7 +123,7 @@ namespace Zalrevel.ScoreFileLib
 
 		public override XmlObjectBase GetBase()
 		{
-			return (XmlObjectBase)this;
+			return this;
 		}
 	}
 
@@ -163,7 +163,7 @@ namespace Zalrevel.ScoreFileLib
 
 		public override XmlObjectBase GetBase()
 		{
-			return (XmlObjectBase)this;
+			return this;
 		}
 	}
 
@@ -203,7 +203,7 @@ namespace Zalrevel.ScoreFileLib
 
 		public override XmlObjectBase GetBase()
 		{
-			return (XmlObjectBase)this;
+			return this;
 		}
 	}
 
@@ -243,7 +243,7 @@ namespace Zalrevel.ScoreFileLib
 
 		public override XmlObjectBase GetBase()
 		{
-			return (XmlObjectBase)this;
+			return this;
 		}
 	}
 
@@ -283,7 +283,7 @@ namespace Zalrevel.ScoreFileLib
 
 		public override XmlObjectBase GetBase()
 		{
-			return (XmlObjectBase)this;
+			return this;
 		}
 	}
 }
