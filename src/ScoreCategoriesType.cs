@@ -5,7 +5,7 @@ using LiquidTechnologies.Runtime.Silverlight50;
 
 namespace Zalrevel.ScoreFileLib
 {
-    [LiquidTechnologies.Runtime.Silverlight50.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Silverlight50.XmlObjectBase.XmlElementGroupType.RootElements, LiquidTechnologies.Runtime.Silverlight50.XmlObjectBase.XmlElementType.Unqualified, "ScoreCategoriesType", "", true, false, LiquidTechnologies.Runtime.Silverlight50.Conversions.ConversionType.NoAssignment, null, false)]
+    [LiquidTechnologies.Runtime.Silverlight50.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Silverlight50.XmlObjectBase.XmlElementGroupType.RootElements, LiquidTechnologies.Runtime.Silverlight50.XmlObjectBase.XmlElementType.Unqualified, "ScoreCategoriesType", "", true, false, LiquidTechnologies.Runtime.Silverlight50.Conversions.ConversionType.none, null, false)]
     public class ScoreCategoriesType:XmlCommonBase
     {
     

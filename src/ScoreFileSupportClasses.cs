@@ -94,7 +94,7 @@ public class AssessmentFile : XmlCommonBase
     protected  override void Init()
     {
         Registration.iRegistrationIndicator = 0;
-        m_Version = Conversions.ui4FromString("1", WhitespaceUtils.WhitespaceRule.collapse);
+        m_Version = Conversions.ui4FromString("1", WhitespaceUtils.WhitespaceRule.Collapse);
         m_IsValidVersion = true;
         m_SkillsToAssess = "";
         m_IsValidSkillsToAssess = false;
@@ -154,7 +154,7 @@ public class AssessmentFile : XmlCommonBase
 
     /* ------------- Section - Attribute Properties  -------------- */
 
-    [AttributeInfoPrimitive("Version", "", "IsValidVersion", Conversions.ConversionType.ui4, null, WhitespaceUtils.WhitespaceRule.collapse, "1", "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
+    [AttributeInfoPrimitive("Version", "", "IsValidVersion", Conversions.ConversionType.ui4, null, WhitespaceUtils.WhitespaceRule.Collapse, "1", "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
     public uint Version
     {
         get
@@ -183,14 +183,14 @@ public class AssessmentFile : XmlCommonBase
         {
             if (value != m_IsValidVersion)
             {
-                 Version = Conversions.ui4FromString("1", WhitespaceUtils.WhitespaceRule.collapse);
+                 Version = Conversions.ui4FromString("1", WhitespaceUtils.WhitespaceRule.Collapse);
                 m_IsValidVersion = value;
             }
         }
     }
     /* ------------- Section - Element Properties  -------------- */
 
-    [ElementInfoSeqPrimOpt("SkillsToAssess", "", "IsValidSkillsToAssess", null, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
+    [ElementInfoSeqPrimOpt("SkillsToAssess", "", "IsValidSkillsToAssess", null, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
     public string SkillsToAssess
     {
         get

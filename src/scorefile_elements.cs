@@ -4,7 +4,7 @@ using LiquidTechnologies.Runtime.Silverlight50;
 
 namespace Zalrevel.ScoreFileLib
 {
-	[XmlObjectInfo (XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,"GroupScoreRuleType", "", true, false, Conversions.ConversionType.Undefined, null, false)]
+	[XmlObjectInfo (XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,"GroupScoreRuleType", "", true, false, Conversions.ConversionType.none, null, false)]
 	public class GroupScoreRuleType: XmlCommonBase
 	{
 		protected Zalrevel.ScoreFileLib.Enumerations.SelectInGroupEnum m_RulesToSelect = Zalrevel.ScoreFileLib.Enumerations.SelectInGroupEnum.RULES_WITH_MOST_POINTS;
@@ -86,14 +86,14 @@ namespace Zalrevel.ScoreFileLib
 			set { m_RulesToSelect = value; }
 		}
 	
-		[AttributeInfoPrimitive("NrRulesToInclude", "", Conversions.ConversionType.i32, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1" )]
+		[AttributeInfoPrimitive("NrRulesToInclude", "", Conversions.ConversionType.Int32, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1" )]
 		 public Int32 NrRulesToInclude
 		{
 			get { return m_NrRulesToInclude; }
 			set { CheckAttributeRestriction(1, value); m_NrRulesToInclude = value; }
 		}
 	
-		[AttributeInfoPrimitive("Comment", "","IsValidComment",Conversions.ConversionType.strC, null, WhitespaceUtils.WhitespaceRule.Preserve, null, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1" )]
+		[AttributeInfoPrimitive("Comment", "","IsValidComment",Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, null, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1" )]
 		 public String Comment
 		{
 			get { if (!m_IsValidComment) throw new LtInvalidStateException("The Property Comment is not valid. Set CommentValid = true"); else return m_Comment; }
@@ -105,7 +105,7 @@ namespace Zalrevel.ScoreFileLib
 			set { if (value != m_IsValidComment) { Comment = ""; m_IsValidComment = value; } }
 		}
 	
-		[AttributeInfoPrimitive("NotScoringComment", "","IsValidNotScoringComment",Conversions.ConversionType.strC, null, WhitespaceUtils.WhitespaceRule.Preserve, null, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1" )]
+		[AttributeInfoPrimitive("NotScoringComment", "","IsValidNotScoringComment",Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, null, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1" )]
 		 public String NotScoringComment
 		{
 			get { if (!m_IsValidNotScoringComment) throw new LtInvalidStateException("The Property NotScoringComment is not valid. Set NotScoringCommentValid = true"); else return m_NotScoringComment; }
@@ -129,7 +129,7 @@ namespace Zalrevel.ScoreFileLib
 			set { if (value != m_IsValidCommentLevel) { CommentLevel = Conversions.ui4FromString("0", WhitespaceUtils.WhitespaceRule.Collapse); m_IsValidCommentLevel = value; } }
 		}
 	
-		[AttributeInfoPrimitive("DisplayName", "","IsValidDisplayName",Conversions.ConversionType.strC, null, WhitespaceUtils.WhitespaceRule.Preserve, null, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1" )]
+		[AttributeInfoPrimitive("DisplayName", "","IsValidDisplayName",Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, null, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1" )]
 		 public String DisplayName
 		{
 			get { if (!m_IsValidDisplayName) throw new LtInvalidStateException("The Property DisplayName is not valid. Set DisplayNameValid = true"); else return m_DisplayName; }
@@ -164,7 +164,7 @@ namespace Zalrevel.ScoreFileLib
 		}
 	}
 
-	[XmlObjectInfo (XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Choice,"GroupScoreRuleType_Choice", "", false, false, Conversions.ConversionType.Undefined, null, false)]
+	[XmlObjectInfo (XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Choice,"GroupScoreRuleType_Choice", "", false, false, Conversions.ConversionType.none, null, false)]
 	public class GroupScoreRuleType_Choice: XmlCommonBase
 	{
 		protected Zalrevel.ScoreFileLib.ScoreRuleType m_ScoreRule;
@@ -248,7 +248,7 @@ namespace Zalrevel.ScoreFileLib
 		}
 	}
 
-	[XmlObjectInfo (XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,"ImportantTimeRuleType", "", true, true, Conversions.ConversionType.Undefined, null, false)]
+	[XmlObjectInfo (XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,"ImportantTimeRuleType", "", true, true, Conversions.ConversionType.none, null, false)]
 	public class ImportantTimeRuleType: XmlCommonBase, IScoreType
 	{
 		protected Boolean m_IsValidComment;
@@ -333,7 +333,7 @@ namespace Zalrevel.ScoreFileLib
 			get { return ""; }
 		} 
 		
-		[AttributeInfoPrimitive("Comment", "","IsValidComment",Conversions.ConversionType.strC, null, WhitespaceUtils.WhitespaceRule.Preserve, null, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1" )]
+		[AttributeInfoPrimitive("Comment", "","IsValidComment",Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, null, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1" )]
 		 public String Comment
 		{
 			get { if (!m_IsValidComment) throw new LtInvalidStateException("The Property Comment is not valid. Set CommentValid = true"); else return m_Comment; }
@@ -345,7 +345,7 @@ namespace Zalrevel.ScoreFileLib
 			set { if (value != m_IsValidComment) { Comment = ""; m_IsValidComment = value; } }
 		}
 	
-		[AttributeInfoPrimitive("NotScoringComment", "","IsValidNotScoringComment",Conversions.ConversionType.strC, null, WhitespaceUtils.WhitespaceRule.Preserve, null, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1" )]
+		[AttributeInfoPrimitive("NotScoringComment", "","IsValidNotScoringComment",Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, null, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1" )]
 		 public String NotScoringComment
 		{
 			get { if (!m_IsValidNotScoringComment) throw new LtInvalidStateException("The Property NotScoringComment is not valid. Set NotScoringCommentValid = true"); else return m_NotScoringComment; }
@@ -369,7 +369,7 @@ namespace Zalrevel.ScoreFileLib
 			set { if (value != m_IsValidCommentLevel) { CommentLevel = Conversions.ui4FromString("0", WhitespaceUtils.WhitespaceRule.Collapse); m_IsValidCommentLevel = value; } }
 		}
 	
-		[AttributeInfoPrimitive("DisplayName", "","IsValidDisplayName",Conversions.ConversionType.strC, null, WhitespaceUtils.WhitespaceRule.Preserve, null, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1" )]
+		[AttributeInfoPrimitive("DisplayName", "","IsValidDisplayName",Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, null, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1" )]
 		 public String DisplayName
 		{
 			get { if (!m_IsValidDisplayName) throw new LtInvalidStateException("The Property DisplayName is not valid. Set DisplayNameValid = true"); else return m_DisplayName; }
@@ -389,14 +389,14 @@ namespace Zalrevel.ScoreFileLib
 			get { return m_ScoresCol;}
 		}
 		
-		[AttributeInfoPrimitive("ValidTimeTag", "",Conversions.ConversionType.strC, null, WhitespaceUtils.WhitespaceRule.Preserve, null, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1" )]
+		[AttributeInfoPrimitive("ValidTimeTag", "",Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, null, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1" )]
 		 public String ValidTimeTag
 		{
 			get { return m_ValidTimeTag; }
 			set { value = WhitespaceUtils.Preserve( value); CheckAttributeRestriction(4, value);  m_ValidTimeTag = value; }
 		}
 	
-		[AttributeInfoPrimitive("InvalidTimeTag", "","IsValidInvalidTimeTag",Conversions.ConversionType.strC, null, WhitespaceUtils.WhitespaceRule.Preserve, null, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1" )]
+		[AttributeInfoPrimitive("InvalidTimeTag", "","IsValidInvalidTimeTag",Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, null, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1" )]
 		 public String InvalidTimeTag
 		{
 			get { if (!m_IsValidInvalidTimeTag) throw new LtInvalidStateException("The Property InvalidTimeTag is not valid. Set InvalidTimeTagValid = true"); else return m_InvalidTimeTag; }
@@ -408,7 +408,7 @@ namespace Zalrevel.ScoreFileLib
 			set { if (value != m_IsValidInvalidTimeTag) { InvalidTimeTag = ""; m_IsValidInvalidTimeTag = value; } }
 		}
 	
-		[AttributeInfoPrimitive("TimeLargerThan_Seconds", "","IsValidTimeLargerThan_Seconds",Conversions.ConversionType.i32, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1" )]
+		[AttributeInfoPrimitive("TimeLargerThan_Seconds", "","IsValidTimeLargerThan_Seconds",Conversions.ConversionType.Int32, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1" )]
 		 public Int32 TimeLargerThan_Seconds
 		{
 			get { if (!m_IsValidTimeLargerThan_Seconds) throw new LtInvalidStateException("The Property TimeLargerThan_Seconds is not valid. Set TimeLargerThan_SecondsValid = true"); else return m_TimeLargerThan_Seconds; }
@@ -420,7 +420,7 @@ namespace Zalrevel.ScoreFileLib
 			set { if (value != m_IsValidTimeLargerThan_Seconds) { TimeLargerThan_Seconds = 0; m_IsValidTimeLargerThan_Seconds = value; } }
 		}
 	
-		[AttributeInfoPrimitive("TimeLessEqualThan_Seconds", "","IsValidTimeLessEqualThan_Seconds",Conversions.ConversionType.i32, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1" )]
+		[AttributeInfoPrimitive("TimeLessEqualThan_Seconds", "","IsValidTimeLessEqualThan_Seconds",Conversions.ConversionType.Int32, null, WhitespaceUtils.WhitespaceRule.Collapse, null, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1" )]
 		 public Int32 TimeLessEqualThan_Seconds
 		{
 			get { if (!m_IsValidTimeLessEqualThan_Seconds) throw new LtInvalidStateException("The Property TimeLessEqualThan_Seconds is not valid. Set TimeLessEqualThan_SecondsValid = true"); else return m_TimeLessEqualThan_Seconds; }

@@ -7,7 +7,7 @@ namespace Zalrevel.ScoreFileLib
 	{
 	}
 
-	[XmlObjectInfo (XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,"ScoreCategoryType", "", true, false, Conversions.ConversionType.Undefined, null, false)]
+	[XmlObjectInfo (XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,"ScoreCategoryType", "", true, false, Conversions.ConversionType.none, null, false)]
 	public class ScoreCategoryType: XmlCommonBase
 	{
 		public ScoreCategoryType()
@@ -47,7 +47,7 @@ namespace Zalrevel.ScoreFileLib
 		}
 	}
 
-	[XmlObjectInfo (XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,"PercentageLimitType", "", true, false, Conversions.ConversionType.Undefined, null, false)]
+	[XmlObjectInfo (XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,"PercentageLimitType", "", true, false, Conversions.ConversionType.none, null, false)]
 	public class PercentageLimitType: XmlCommonBase
 	{
 		public PercentageLimitType()
@@ -87,7 +87,7 @@ namespace Zalrevel.ScoreFileLib
 		}
 	}
 
-	[XmlObjectInfo (XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,"PhaseScoreType", "", true, false, Conversions.ConversionType.Undefined, null, false)]
+	[XmlObjectInfo (XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,"PhaseScoreType", "", true, false, Conversions.ConversionType.none, null, false)]
 	public class PhaseScoreType: XmlCommonBase
 	{
 		public PhaseScoreType()
@@ -127,7 +127,7 @@ namespace Zalrevel.ScoreFileLib
 		}
 	}
 
-	[XmlObjectInfo (XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,"ScoreReportsSettingsType", "", true, false, Conversions.ConversionType.Undefined, null, false)]
+	[XmlObjectInfo (XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,"ScoreReportsSettingsType", "", true, false, Conversions.ConversionType.none, null, false)]
 	public class ScoreReportsSettingsType: XmlCommonBase
 	{
 		public ScoreReportsSettingsType()
@@ -167,7 +167,7 @@ namespace Zalrevel.ScoreFileLib
 		}
 	}
 
-	[XmlObjectInfo (XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,"OverrideMaxPointsType", "", true, false, Conversions.ConversionType.Undefined, null, false)]
+	[XmlObjectInfo (XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,"OverrideMaxPointsType", "", true, false, Conversions.ConversionType.none, null, false)]
 	public class OverrideMaxPointsType: XmlCommonBase
 	{
 		public OverrideMaxPointsType()
@@ -207,7 +207,7 @@ namespace Zalrevel.ScoreFileLib
 		}
 	}
 
-	[XmlObjectInfo (XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,"ScoreRuleType", "", true, false, Conversions.ConversionType.Undefined, null, false)]
+	[XmlObjectInfo (XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,"ScoreRuleType", "", true, false, Conversions.ConversionType.none, null, false)]
 	public class ScoreRuleType: XmlCommonBase
 	{
 		public ScoreRuleType()
@@ -247,7 +247,7 @@ namespace Zalrevel.ScoreFileLib
 		}
 	}
 
-	[XmlObjectInfo (XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,"OrderScoreRuleType", "", true, false, Conversions.ConversionType.Undefined, null, false)]
+	[XmlObjectInfo (XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,"OrderScoreRuleType", "", true, false, Conversions.ConversionType.none, null, false)]
 	public class OrderScoreRuleType: XmlCommonBase
 	{
 		public OrderScoreRuleType()

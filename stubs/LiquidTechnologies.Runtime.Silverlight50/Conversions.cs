@@ -10,7 +10,7 @@ namespace LiquidTechnologies.Runtime.Silverlight50
 {
     public static class Conversions
     {
-        public enum ConversionType { Undefined, none, NoAssignment, String, strC, i32, Int32 = i32, ui4 }
+        public enum ConversionType { none, String, Int32, ui4 }
 
         public static uint ui4FromString(string value, WhitespaceUtils.WhitespaceRule whitespaceRule)
         {
@@ -23,7 +23,7 @@ namespace LiquidTechnologies.Runtime.Silverlight50
                 value = WhitespaceUtils.Collapse(value);
             switch (dataType)
             {
-                case ConversionType.i32:
+                case ConversionType.Int32:
                     int intValue;
                     if (int.TryParse(value, NumberStyles.AllowLeadingSign, CultureInfo.InvariantCulture, out intValue))
                         return intValue;
@@ -42,7 +42,7 @@ namespace LiquidTechnologies.Runtime.Silverlight50
 
     public static class WhitespaceUtils
     {
-        public enum WhitespaceRule { Preserve, Collapse, preserve = Preserve, collapse = Collapse }
+        public enum WhitespaceRule { Preserve, Collapse }
 
         public static string Preserve(string value)
         {
