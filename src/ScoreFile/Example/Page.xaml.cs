@@ -43,15 +43,14 @@ namespace ScoreFileLib
                 /* Call the deserializer
                  * This will deserialize the score file from the stream 
                  * and return the base object. */
-                XmlObjectBase commandFile;
-                commandFile = ClassFactory.FromXmlStream(e.Result);
+                XmlObjectBase scoreFile;
+                scoreFile = ClassFactory.FromXmlStream(e.Result);
 
                 /*Display the deserialized file*/
-                string output = commandFile.ToXml();
-                OutputTextBlock.Text = output;
+                OutputTextBlock.Text = scoreFile.ToXml();
 
-                /*Add a break point here, and browse the 'commandFile' object*/
-                commandFile.ToXmlStream();
+                /*Add a break point here, and browse the 'scoreFile' object*/
+                scoreFile.ToXmlStream();
             }
             catch (Exception ex)
             {
